@@ -250,11 +250,11 @@ namespace ps3Mediathek {
 
                 if (reloadSendungen) {
                     GetRSSFeeds(rootDoc, Properties.Settings.Default.ZDFSendungenXPath, ref sendungFound);
-                    nachrichtenFound.LastCheck = DateTime.Now;
+                    sendungFound.LastCheck = DateTime.Now;
                 }
                 if (reloadThema) {
                     GetRSSFeeds(rootDoc, Properties.Settings.Default.ZDFThemenXPath, ref themenFound);
-                    nachrichtenFound.LastCheck = DateTime.Now;
+                    themenFound.LastCheck = DateTime.Now;
                 }
                 if (reloadNachrichten) {
                     GetRSSFeeds(rootDoc, Properties.Settings.Default.ZDFNachrichtenXPath, ref nachrichtenFound);

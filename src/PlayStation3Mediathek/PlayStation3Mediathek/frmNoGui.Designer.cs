@@ -22,6 +22,7 @@ namespace ps3Mediathek {
             // 
             // timReload
             // 
+            this.timReload.Enabled = true;
             this.timReload.Interval = 3000000;
             this.timReload.Tick += new System.EventHandler(this.timReload_Tick);
             // 
