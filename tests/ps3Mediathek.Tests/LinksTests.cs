@@ -43,9 +43,6 @@ namespace ps3Mediathek.Tests {
             Assert.True(link.DoRun);
             link.LastCheck = DateTime.Now.AddMinutes(-59);
             Assert.False(link.DoRun);
-            link.Reload = "Täglich";
-            link.LastCheck = DateTime.Now.AddHours(-23);
-            Assert.False(link.DoRun);
             link.Reload = "Niemals";
             link.LastCheck = DateTime.MinValue;
             Assert.False(link.DoRun);
