@@ -86,7 +86,13 @@ namespace ps3Mediathek {
         }
 
         private void butSaveZDF_Click(object sender, EventArgs e) {
+            if (_ZDFLinks == null) {
+                return;
+            }
             Links l = _ZDFLinks.SearchLink(_currentGuid);
+            if (l == null) {
+                return;
+            }
             l.Reload = cmbAkt.Text;
             l.ShownTitle = txtName.Text;
             l.ShowOnPs3 = chkShowPs3.Checked;

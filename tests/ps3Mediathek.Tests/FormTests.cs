@@ -49,6 +49,8 @@ namespace ps3Mediathek.Tests {
             using (frmMain form = new frmMain()) {
                 form.Show();
                 Select(form, "tabZDF");
+                Button save = TestFiles.Find<Button>(form, "butSaveZDF");
+                save.PerformClick();
                 TreeView tree = TestFiles.Find<TreeView>(form, "trvZDF");
                 TreeNode root = tree.Nodes[0];
                 root.Nodes[1].Checked = false;
@@ -58,7 +60,7 @@ namespace ps3Mediathek.Tests {
                 TestFiles.Find<ComboBox>(form, "cmbAkt").Text = "Stündlich";
                 TestFiles.Find<TextBox>(form, "txtName").Text = "Meine Themen";
                 TestFiles.Find<CheckBox>(form, "chkShowPs3").Checked = false;
-                TestFiles.Find<Button>(form, "butSaveZDF").PerformClick();
+                save.PerformClick();
 
                 Assert.Equal("Meine Themen", tree.Nodes[0].Nodes[2].Text);
             }

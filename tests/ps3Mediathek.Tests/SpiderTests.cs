@@ -44,5 +44,20 @@ namespace ps3Mediathek.Tests {
             Assert.Contains("videostream.Web,ZDF Mediathek,Sendungen,Kochen mit Kurt=Kurt backt Brot,http://alt/brot.wmv", lines);
             Assert.Contains("videostream.Web,ZDF Mediathek,Sendungen,Raetselzeit=Wer war es?," + Video + "raetsel-2.wmv", lines);
         }
+
+        [Fact]
+        public void DoSpiderLeavesOutAFeedOrVideoThatCannotBeRead() {
+            TestFiles.StoreWebConf();
+            TestFiles.SetZdfStart("http://127.0.0.1:8765/defekt.html");
+
+            new Spider().DoSpider();
+
+            string[] lines = File.ReadAllLines(TestFiles.WebConf);
+            Assert.Equal(new[] { "videostream.Web,ZDF Mediathek,Sendungen,Defekt=Geht," + Video + "kochen-1.wmv" },
+                lines.Where(l => l.StartsWith("videostream.")));
+            Links root = new Settings().LoadLinks();
+            Assert.Equal(DateTime.MinValue, root.SearchLink("Fehlt").LastCheck);
+            Assert.NotEqual(DateTime.MinValue, root.SearchLink("Defekt").LastCheck);
+        }
     }
 }

@@ -33,8 +33,12 @@ namespace ps3Mediathek.Tests {
         // program, so ZDFStart is taken from the App.config that the test project shares with the program.
         static void PointAtStandIn() {
             ClientSettingsSection section = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/ps3Mediathek.Properties.Settings");
+            SetZdfStart(section.Settings.Get("ZDFStart").Value.ValueXml.InnerText);
+        }
+
+        public static void SetZdfStart(string url) {
             SettingsBase settings = (SettingsBase)typeof(Spider).Assembly.GetType("ps3Mediathek.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["ZDFStart"] = section.Settings.Get("ZDFStart").Value.ValueXml.InnerText;
+            settings["ZDFStart"] = url;
         }
 
         public static T Find<T>(Form form, string name) where T : Control {

@@ -96,7 +96,13 @@ namespace ps3Mediathek {
                             if (pos2 > 0) {
                                 pos2 = pos2 + url2.Length;
                                 string asxPath = aMeta.OuterXml.Substring(pos2, aMeta.OuterXml.IndexOf("\"", pos2) - pos2);
-                                string wmvLink = GetWmvFromAsx(asxPath);
+                                string wmvLink;
+                                try {
+                                    wmvLink = GetWmvFromAsx(asxPath);
+                                } catch (Exception ex) {
+                                    _log.ErrorFormat("Konnte ASX-Datei {0} nicht lesen. E={1}", asxPath, ex.ToString());
+                                    break;
+                                }
                                 aLinkList.Add(new Links(title, wmvLink, title, parentLink.ShowOnPs3, Links.ReloadInterval.Niemals));
                                 break;
                             }
@@ -211,8 +217,12 @@ namespace ps3Mediathek {
 
                         if (rssLink.DoRun) {
                             //Ja sollen in die Liste aufgenommen werden
-                            rssLink.SubElements = GetRSSElements(rssPart.Substring(pos, pos2 - pos), rssLink);
-                            rssLink.LastCheck = DateTime.Now;
+                            try {
+                                rssLink.SubElements = GetRSSElements(rssPart.Substring(pos, pos2 - pos), rssLink);
+                                rssLink.LastCheck = DateTime.Now;
+                            } catch (Exception ex) {
+                                _log.ErrorFormat("Konnte RSS-Feed {0} nicht lesen. E={1}", rssPart.Substring(pos, pos2 - pos), ex.ToString());
+                            }
                         }
                         if (!isKnown) {
                             rssLinks.SubElements.Add(rssLink);
