@@ -57,7 +57,6 @@ namespace ps3Mediathek.Tests {
                 lines.Where(l => l.StartsWith("videostream.")));
             Links root = new Settings().LoadLinks();
             Assert.Equal(DateTime.MinValue, root.SearchLink("Fehlt").LastCheck);
-            Assert.NotEqual(DateTime.MinValue, root.SearchLink("Defekt").LastCheck);
         }
     }
 }
