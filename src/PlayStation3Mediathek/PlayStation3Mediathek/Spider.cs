@@ -80,12 +80,6 @@ namespace ps3Mediathek {
             XmlNodeList rssItems = docRoot.DocumentElement.SelectNodes("/rss/channel/item");
             foreach(XmlNode aRSSNode in rssItems) {
                 string title = aRSSNode.SelectSingleNode("title").InnerText.Replace(",","").Trim();
-                Links aLink = null;
-
-                if (aLink != null) {
-                    aLinkList.Add(aLink);
-                    continue;
-                }
 
                 foreach (XmlNode aChannel in aRSSNode.ChildNodes) {
                     if (aChannel.Name == "media:group") {
