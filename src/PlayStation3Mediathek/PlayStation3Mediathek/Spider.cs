@@ -81,9 +81,9 @@ namespace ps3Mediathek {
             foreach(XmlNode aRSSNode in rssItems) {
                 string title = aRSSNode.SelectSingleNode("title").InnerText.Replace(",","").Trim();
 
-                foreach (XmlNode aChannel in aRSSNode.ChildNodes) {
-                    if (aChannel.Name == "media:group") {
-                        XmlNode aMeta = aChannel.ChildNodes[1];
+                foreach (XmlNode aChild in aRSSNode.ChildNodes) {
+                    if (aChild.Name == "media:group") {
+                        XmlNode aMeta = aChild.ChildNodes[1];
                         if (aMeta.OuterXml.Contains(".asx")) {
                             string url2 = "url=\"";
                             int pos2 = aMeta.OuterXml.IndexOf(url2);
@@ -231,12 +231,12 @@ namespace ps3Mediathek {
         public Links SearchZDF() {
             Settings mySettings = new Settings();
             _rootLinks = mySettings.LoadLinks();
-            Links newFound = _rootLinks.SearchLink("ZDF Mediathek");
+            Links mediathekFound = _rootLinks.SearchLink("ZDF Mediathek");
             Links sendungFound = _rootLinks.SearchLink("Sendungen");
             Links themenFound = _rootLinks.SearchLink("Themen");
             Links nachrichtenFound = _rootLinks.SearchLink("Nachrichten");
 
-            if (newFound == null || sendungFound == null || themenFound == null || nachrichtenFound == null) {
+            if (mediathekFound == null || sendungFound == null || themenFound == null || nachrichtenFound == null) {
                 _log.ErrorFormat("XML-Settings fehlerhaft");
                 return null;
             }
@@ -267,12 +267,12 @@ namespace ps3Mediathek {
             }
 
 
-            newFound.SubElements = new List<Links>();
-            newFound.SubElements.Add(sendungFound);
-            newFound.SubElements.Add(themenFound);
-            newFound.SubElements.Add(nachrichtenFound);
-            mySettings.SaveSettings(newFound);
-            return newFound;
+            mediathekFound.SubElements = new List<Links>();
+            mediathekFound.SubElements.Add(sendungFound);
+            mediathekFound.SubElements.Add(themenFound);
+            mediathekFound.SubElements.Add(nachrichtenFound);
+            mySettings.SaveSettings(mediathekFound);
+            return mediathekFound;
         }
     }
 }
