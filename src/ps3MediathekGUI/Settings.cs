@@ -57,10 +57,10 @@ namespace ps3Mediathek {
         public Links LoadLinks() {
             XmlSerializer ser = new XmlSerializer ( typeof ( Links ) );
             StreamReader reader = new StreamReader ( _completeFile );
-            Links settings = (Links)ser.Deserialize(reader);
+            Links links = (Links)ser.Deserialize(reader);
             reader.Close ();
-            settings.Sort ();
-            return settings;
+            links.Sort ();
+            return links;
         }
         
         public static Settings LoadSettings() {
